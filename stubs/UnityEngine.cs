@@ -5,7 +5,6 @@ namespace UnityEngine
     /// <summary>
     /// Places a component class in the Add Component menu at the given path.
     /// </summary>
-    [System.AttributeUsage(System.AttributeTargets.Class, AllowMultiple = false)]
     public class AddComponentMenu : System.Attribute
     {
         public AddComponentMenu(string menuPath)
