@@ -958,7 +958,7 @@ namespace eel
     }
 
     /// <summary>
-    /// This is the last class in the namespace. A new effect added after it needs all three
+    /// This is the last class in this file. A new effect added after it needs all three
     /// matching spellings, in the menu path, the class name and the GetName literal, to appear in
     /// the menu and report the right effect.
     /// </summary>

@@ -7,7 +7,7 @@ public class EeL_btl_drake_laser_02_dark : rhyme.rymFXBinary{ public override st
 [UnityEngine.AddComponentMenu("EeL/EeL_btl_drake_laser_02_earth")]
 public class EeL_btl_drake_laser_02_earth : rhyme.rymFXBinary{ public override string GetName(){return "EeL_btl_drake_laser_02_earth";}}
 /// <summary>
-/// Every entry follows the same pattern: the menu attribute, then a sealed-in name override. A new
+/// Every entry follows the same pattern: the menu attribute, then a name override. A new
 /// effect needs all three spellings to agree.
 /// </summary>
 [UnityEngine.AddComponentMenu("EeL/EeL_btl_drake_laser_02_ice")]
